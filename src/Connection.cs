@@ -35,7 +35,7 @@ namespace L814
         private byte[] data_receiver = new byte[10];
         /// <summary>
         /// Two hex digits parsed into frame byte 1. It keeps the last non-null value taken from
-        /// Form1.FcomboBoxID, or one set by readID.
+        /// Form1.form1comboBoxID, or one set by readID.
         /// </summary>
         private string id = "00";
         public Connection()
@@ -97,7 +97,7 @@ namespace L814
         {
             // This value is read but not used here.
             string _COMPORT = Form1.getCOMPORT;
-            string comboBoxID = Form1.FcomboBoxID;
+            string comboBoxID = Form1.form1comboBoxID;
             // A null combo value keeps the previous id instead of resetting it to "00".
             if (comboBoxID != null)
             {
@@ -333,7 +333,7 @@ namespace L814
         public void portopen(string portName)
         {
              /* 按下選擇 port */
-            if (portName != Resources_l814.INTERRUPTION)
+            if (portName != Resources.INTERRUPTION)
             {
                 // 將 port 設置為指定的port。
                 port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
@@ -462,7 +462,7 @@ namespace L814
                 initialData();
                 // Byte 1 is taken directly from the combo box. A null combo value throws
                 // NullReferenceException, which the catch turns into the Checklink message.
-                data[1] = byte.Parse(Form1.FcomboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
                 /* 打開有線斷路 Control Command 固定設 01 (bit4)*/
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
                 int NumTry = Convert.ToInt32(num.ToString(), 16);
@@ -498,7 +498,7 @@ namespace L814
             try
             {
                 initialData();
-                data[1] = byte.Parse(Form1.FcomboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
                 // Command 02 takes the level in byte 5. Status 0 and 1 set byte 7 to 01 or 00,
                 // while status 2 sets byte 8 to 01 instead.
                 data[4] = byte.Parse("02", System.Globalization.NumberStyles.AllowHexSpecifier);
@@ -780,7 +780,7 @@ namespace L814
             {
                 initialData();
                 // Uses the same frame as Power, but with its own error message.
-                data[1] = byte.Parse(Form1.FcomboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
                 int NumTry = Convert.ToInt32(num.ToString(), 16);
                 data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
@@ -838,7 +838,7 @@ namespace L814
 
         public void PostStop(string portName)
         {
-            if (portName != Resources_l814.INTERRUPTION && portName != null)
+            if (portName != Resources.INTERRUPTION && portName != null)
             {
                 // setPort closes and probes the port first, so it is reopened below and left open
                 // after the write.
@@ -889,7 +889,7 @@ namespace L814
 
         public void WriteId(string portName)
         {
-            if (portName != Resources_l814.INTERRUPTION && portName != null)
+            if (portName != Resources.INTERRUPTION && portName != null)
             {
                 /* 設定 port */
                 setPort(portName);
@@ -937,7 +937,7 @@ namespace L814
         }
         public void ResWrite(string portName)
         {
-            if (portName != Resources_l814.INTERRUPTION && portName != null)
+            if (portName != Resources.INTERRUPTION && portName != null)
             {
                 /* 設定 port */
                 setPort(portName);
@@ -984,7 +984,7 @@ namespace L814
          */
         public void Write(string portName)
         {
-            if (portName != Resources_l814.INTERRUPTION && portName != null)
+            if (portName != Resources.INTERRUPTION && portName != null)
             {
                 /* 設定 port */
                 setPort(portName);
@@ -1007,8 +1007,8 @@ namespace L814
                         }
                         /* 打開 port */
                         port.Open();
-                        // Byte 1 is taken from Form1.form1comboBoxID, which can differ from the
-                        // FcomboBoxID read by initialData.
+                        // Byte 1 is taken from Form1.form1comboBoxID, the ID that initialData
+                        // also reads.
                         data[1] = byte.Parse(comboBoxID, System.Globalization.NumberStyles.AllowHexSpecifier);
                         port.Write(data, 0, data.Length);
                     }
@@ -1026,7 +1026,7 @@ namespace L814
         }
         public void SetWrite(string portName)
         {
-            if (portName != Resources_l814.INTERRUPTION && portName != null)
+            if (portName != Resources.INTERRUPTION && portName != null)
             {
                 /* 設定 port */
                 setPort(portName);
@@ -1072,8 +1072,6 @@ namespace L814
 
         public void WriteByIdBtn(string portName)
         {
-            // This compares against Resources.INTERRUPTION, while the other Write methods use
-            // Resources_l814.INTERRUPTION.
             if (portName != Resources.INTERRUPTION && portName != null)
             {
                 /* 設定 port */
