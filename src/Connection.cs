@@ -370,9 +370,9 @@ namespace L814
             }
             else
             {
-                // A new SerialPort is built only when none exists. Otherwise the closed previous
-                // object is kept, even if it names a different port.
-                if (port == null)
+                // A new SerialPort is built when none exists or the chosen name differs. Otherwise
+                // the closed previous object is kept.
+                if (port == null || port.PortName != portName)
                 {
                     try
                     {
@@ -407,8 +407,8 @@ namespace L814
             }
             else
             {
-                    // Unlike setPort, a new SerialPort is always built here, so the chosen name
-                    // always takes effect.
+                    // Unlike setPort, a new SerialPort is built here even when the name is
+                    // unchanged.
                     try
                     {
                         port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
@@ -1099,7 +1099,10 @@ namespace L814
                         data[3] = byte.Parse(two, System.Globalization.NumberStyles.AllowHexSpecifier);
                         port.Write(data, 0, data.Length);
                     }
-                    catch (Exception) { }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("請檢查硬體或連結方式6");
+                    }
                 }
                 else
                 {

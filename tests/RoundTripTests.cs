@@ -32,6 +32,15 @@ namespace L814.Tests
         }
 
         [Fact]
+        public void WriteGoesToANewlyChosenPort()
+        {
+            conn.setPort("/dev/ptmx");
+            conn.Power(0, "05");
+            conn.Write(port);
+            Assert.Equal("DC-01-00-57-01-05-00-00-01-FE", conn.receiveData());
+        }
+
+        [Fact]
         public void SetWriteForcesItsCommand()
         {
             conn.Loadset(0);
