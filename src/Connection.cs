@@ -95,8 +95,6 @@ namespace L814
         /* 初始化data */
         public void initialData()
         {
-            // This value is read but not used here.
-            string _COMPORT = Form1.getCOMPORT;
             string comboBoxID = Form1.form1comboBoxID;
             // A null combo value keeps the previous id instead of resetting it to "00".
             if (comboBoxID != null)
@@ -432,9 +430,6 @@ namespace L814
             try
             {
                 initialData();
-                // This parse only validates num as hex. A bad value throws into the catch below,
-                // and NumTry itself is never used.
-                int NumTry = Convert.ToInt32(num.ToString(), 16);
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
                 // num selects the channel in byte 5. Byte 7 = 01 marks it, and byte 8 carries
                 // status 0 as 01 (on) or status 1 as 00 (off).
@@ -465,7 +460,6 @@ namespace L814
                 data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
                 /* 打開有線斷路 Control Command 固定設 01 (bit4)*/
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
-                int NumTry = Convert.ToInt32(num.ToString(), 16);
                 data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
                 switch (status)
                 {
@@ -631,8 +625,7 @@ namespace L814
             {
                 // A single hex digit is padded to two, for example "A" becomes "0A", which is 10.
                 // Values above FF still throw OverflowException.
-                string _set = set.PadLeft(2, '0');
-                data[8] = byte.Parse(_set, System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[8] = byte.Parse(set.PadLeft(2, '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
             }
         }
 
@@ -782,7 +775,6 @@ namespace L814
                 // Uses the same frame as Power, but with its own error message.
                 data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
-                int NumTry = Convert.ToInt32(num.ToString(), 16);
                 data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
                 switch (status)
                 {
@@ -813,7 +805,6 @@ namespace L814
             data[0] = byte.Parse("CC", System.Globalization.NumberStyles.AllowHexSpecifier);
             data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
             // This method has no try, so a num value that is not hex throws to the caller.
-            int NumTry = Convert.ToInt32(num.ToString(), 16);
             data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
             switch (status)
             {
@@ -1088,15 +1079,12 @@ namespace L814
                     port.ReadTimeout = port.WriteTimeout = 500;
                     try
                     {
-
-                        string comboBoxID = "7F";
-                        string two = "52";
                         /* 打開 port */
                         port.Open();
                         // Forces an ID query, with address 7F and read flag 52. The rest of the
                         // prepared frame, usually from idBtnControl, is kept.
-                        data[1] = byte.Parse(comboBoxID, System.Globalization.NumberStyles.AllowHexSpecifier);
-                        data[3] = byte.Parse(two, System.Globalization.NumberStyles.AllowHexSpecifier);
+                        data[1] = byte.Parse("7F", System.Globalization.NumberStyles.AllowHexSpecifier);
+                        data[3] = byte.Parse("52", System.Globalization.NumberStyles.AllowHexSpecifier);
                         port.Write(data, 0, data.Length);
                     }
                     catch (Exception)
