@@ -107,7 +107,7 @@ namespace L814
             data[0] = byte.Parse("CC", System.Globalization.NumberStyles.AllowHexSpecifier);
             // Throws FormatException or OverflowException if id is not one or two hex digits, for
             // example "1G" or "100".
-            data[1] = byte.Parse(id.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+            data[1] = byte.Parse(id, System.Globalization.NumberStyles.AllowHexSpecifier);
             data[2] = byte.Parse("00", System.Globalization.NumberStyles.AllowHexSpecifier);
             data[3] = byte.Parse("57", System.Globalization.NumberStyles.AllowHexSpecifier);
             data[4] = byte.Parse("00", System.Globalization.NumberStyles.AllowHexSpecifier);
@@ -455,9 +455,9 @@ namespace L814
             try
             {
                 initialData();
-                // Byte 1 is taken directly from the combo box. A null combo value throws
-                // NullReferenceException, which the catch turns into the Checklink message.
-                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                // Byte 1 is taken directly from the combo box. A null combo value throws, and the
+                // catch turns it into the Checklink message.
+                data[1] = byte.Parse(Form1.form1comboBoxID, System.Globalization.NumberStyles.AllowHexSpecifier);
                 /* 打開有線斷路 Control Command 固定設 01 (bit4)*/
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
                 data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
@@ -476,7 +476,7 @@ namespace L814
                     case 3:
                         // Status 3 turns the frame into a read (52) addressed with the stored id
                         // rather than the combo box value.
-                        data[1] = byte.Parse(id.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                        data[1] = byte.Parse(id, System.Globalization.NumberStyles.AllowHexSpecifier);
                         data[3] = byte.Parse("52", System.Globalization.NumberStyles.AllowHexSpecifier);
                         data[8] = byte.Parse("00", System.Globalization.NumberStyles.AllowHexSpecifier);
                         break;
@@ -492,7 +492,7 @@ namespace L814
             try
             {
                 initialData();
-                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[1] = byte.Parse(Form1.form1comboBoxID, System.Globalization.NumberStyles.AllowHexSpecifier);
                 // Command 02 takes the level in byte 5. Status 0 and 1 set byte 7 to 01 or 00,
                 // while status 2 sets byte 8 to 01 instead.
                 data[4] = byte.Parse("02", System.Globalization.NumberStyles.AllowHexSpecifier);
@@ -773,7 +773,7 @@ namespace L814
             {
                 initialData();
                 // Uses the same frame as Power, but with its own error message.
-                data[1] = byte.Parse(Form1.form1comboBoxID.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                data[1] = byte.Parse(Form1.form1comboBoxID, System.Globalization.NumberStyles.AllowHexSpecifier);
                 data[4] = byte.Parse("01", System.Globalization.NumberStyles.AllowHexSpecifier);
                 data[5] = byte.Parse(num, System.Globalization.NumberStyles.AllowHexSpecifier);
                 switch (status)
@@ -788,7 +788,7 @@ namespace L814
                         data[8] = byte.Parse("0F", System.Globalization.NumberStyles.AllowHexSpecifier);
                         break;
                     case 3:
-                        data[1] = byte.Parse(id.ToString(), System.Globalization.NumberStyles.AllowHexSpecifier);
+                        data[1] = byte.Parse(id, System.Globalization.NumberStyles.AllowHexSpecifier);
                         data[3] = byte.Parse("52", System.Globalization.NumberStyles.AllowHexSpecifier);
                         data[8] = byte.Parse("00", System.Globalization.NumberStyles.AllowHexSpecifier);
                         break;
